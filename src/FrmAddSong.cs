@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Data;
 using System.Drawing;
@@ -223,11 +224,12 @@ namespace SongManager
 				{
 					cboSongType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				// Binding the combo to its own Items makes the designer's ValueMember "Value" and
+				// Binding the combo to a copy of its Items (Mono empties a combo bound to its own
+				// Items) makes the designer's ValueMember "Value" and
 				// DisplayMember "Text" take effect. Without a data source, SelectedValue returns
 				// null, so both the save code and the edit constructor's SelectedValue lookups
 				// rely on this binding.
-				cboSongType.DataSource = cboSongType.Items;
+				cboSongType.DataSource = new ArrayList(cboSongType.Items);
 
 
 				sql = "SELECT * FROM tLanguage";
@@ -256,7 +258,7 @@ namespace SongManager
 				{
 					cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				cboLanguage.DataSource = cboLanguage.Items;
+				cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
 
 				sql = "SELECT * FROM tTone;";
@@ -285,7 +287,7 @@ namespace SongManager
 				{
 					cboTone.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				cboTone.DataSource = cboTone.Items;
+				cboTone.DataSource = new ArrayList(cboTone.Items);
 
 
 				sql = "SELECT * FROM tPictureType;";
@@ -314,7 +316,7 @@ namespace SongManager
 				{
 					cboPictureType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				cboPictureType.DataSource = cboPictureType.Items;
+				cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
 
 
 				sql = "SELECT * FROM tDanceType;";
@@ -342,7 +344,7 @@ namespace SongManager
 				{
 					cboDanceType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				cboDanceType.DataSource = cboDanceType.Items;
+				cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
 
 
 				sql = "SELECT * FROM tMovieType;";
@@ -370,7 +372,7 @@ namespace SongManager
 				{
 					cboMovieType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				cboMovieType.DataSource = cboMovieType.Items;
+				cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
 
 
 				sql = "SELECT * FROM tCategory;";
@@ -398,7 +400,7 @@ namespace SongManager
 				{
 					cboCategory.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				cboCategory.DataSource = cboCategory.Items;
+				cboCategory.DataSource = new ArrayList(cboCategory.Items);
 			}
 		}
 
@@ -450,7 +452,7 @@ namespace SongManager
 				{
 					cboSongType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboSongType.DataSource = cboSongType.Items;
+				cboSongType.DataSource = new ArrayList(cboSongType.Items);
 
 
 				sql = "SELECT * FROM tLanguage";
@@ -479,7 +481,7 @@ namespace SongManager
 				{
 					cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboLanguage.DataSource = cboLanguage.Items;
+				cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
 
 				sql = "SELECT * FROM tTone;";
@@ -508,7 +510,7 @@ namespace SongManager
 				{
 					cboTone.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboTone.DataSource = cboTone.Items;
+				cboTone.DataSource = new ArrayList(cboTone.Items);
 
 
 				sql = "SELECT * FROM tPictureType;";
@@ -537,7 +539,7 @@ namespace SongManager
 				{
 					cboPictureType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboPictureType.DataSource = cboPictureType.Items;
+				cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
 
 
 				sql = "SELECT * FROM tDanceType;";
@@ -565,7 +567,7 @@ namespace SongManager
 				{
 					cboDanceType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboDanceType.DataSource = cboDanceType.Items;
+				cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
 
 
 				sql = "SELECT * FROM tMovieType;";
@@ -593,7 +595,7 @@ namespace SongManager
 				{
 					cboMovieType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboMovieType.DataSource = cboMovieType.Items;
+				cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
 
 
 				sql = "SELECT * FROM tCategory;";
@@ -621,7 +623,7 @@ namespace SongManager
 				{
 					cboCategory.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
 				}
-				cboCategory.DataSource = cboCategory.Items;
+				cboCategory.DataSource = new ArrayList(cboCategory.Items);
 			}
 		}
 

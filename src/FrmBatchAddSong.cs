@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -156,9 +157,9 @@ namespace SongManager {
                     // against fValue.
                     cboSongType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                // The combo box is bound to its own item collection so that SelectedValue works
-                // through ValueMember.
-                cboSongType.DataSource = cboSongType.Items;
+                // The combo box is bound to a copy of its item collection so that SelectedValue works
+                // through ValueMember. Mono empties a combo bound to its own Items.
+                cboSongType.DataSource = new ArrayList(cboSongType.Items);
                 #endregion
 
                 #region 获取语言类型
@@ -179,7 +180,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboLanguage.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                cboLanguage.DataSource = cboLanguage.Items;
+                cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
                 #endregion
 
                 #region 获取调性
@@ -200,7 +201,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboTone.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                cboTone.DataSource = cboTone.Items;
+                cboTone.DataSource = new ArrayList(cboTone.Items);
                 #endregion
 
                 #region 获取背景图片类型表
@@ -221,7 +222,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboPictureType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                cboPictureType.DataSource = cboPictureType.Items;
+                cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
                 #endregion
 
                 #region 获取舞蹈类型
@@ -242,7 +243,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboDanceType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                cboDanceType.DataSource = cboDanceType.Items;
+                cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
                 #endregion
 
                 #region 获取影片类型
@@ -263,7 +264,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboMovieType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                cboMovieType.DataSource = cboMovieType.Items;
+                cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
                 #endregion
 
                 #region 获取分类类型
@@ -285,7 +286,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboCategory.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fName"].ToString()));
                 }
-                cboCategory.DataSource = cboCategory.Items;
+                cboCategory.DataSource = new ArrayList(cboCategory.Items);
                 #endregion
             }
         }
@@ -328,7 +329,7 @@ namespace SongManager {
                     // from fNameEN. Both branches must load the same tables in the same order.
                     cboSongType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboSongType.DataSource = cboSongType.Items;
+                cboSongType.DataSource = new ArrayList(cboSongType.Items);
                 #endregion
 
                 #region 获取语言类型
@@ -349,7 +350,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboLanguage.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboLanguage.DataSource = cboLanguage.Items;
+                cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
                 #endregion
 
                 #region 获取调性
@@ -370,7 +371,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboTone.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboTone.DataSource = cboTone.Items;
+                cboTone.DataSource = new ArrayList(cboTone.Items);
                 #endregion
 
                 #region 获取背景图片类型表
@@ -391,7 +392,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboPictureType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboPictureType.DataSource = cboPictureType.Items;
+                cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
                 #endregion
 
                 #region 获取舞蹈类型
@@ -412,7 +413,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboDanceType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboDanceType.DataSource = cboDanceType.Items;
+                cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
                 #endregion
 
                 #region 获取影片类型
@@ -433,7 +434,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboMovieType.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboMovieType.DataSource = cboMovieType.Items;
+                cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
                 #endregion
 
                 #region 获取分类类型
@@ -455,7 +456,7 @@ namespace SongManager {
                 foreach (DataRow dr in dt.Rows) {
                     cboCategory.Items.Add(new ComboBoxItem(dr["fValue"].ToString(), dr["fNameEN"].ToString()));
                 }
-                cboCategory.DataSource = cboCategory.Items;
+                cboCategory.DataSource = new ArrayList(cboCategory.Items);
                 #endregion
             }
         }

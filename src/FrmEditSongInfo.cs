@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
@@ -175,9 +176,10 @@ namespace SongManager
                 {
                     cboSongType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                // Binding the box to its own Items makes the designer's DisplayMember "Text" and
+                // Binding the box to a copy of its Items (Mono empties a combo bound to its own
+                // Items) makes the designer's DisplayMember "Text" and
                 // ValueMember "Value" take effect, so SelectedValue returns the fValue string.
-                cboSongType.DataSource = cboSongType.Items;
+                cboSongType.DataSource = new ArrayList(cboSongType.Items);
 
                 // 语种
                 // Language
@@ -204,7 +206,7 @@ namespace SongManager
                 {
                     cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                cboLanguage.DataSource = cboLanguage.Items;
+                cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
                 // 音调
                 // Tone
@@ -229,7 +231,7 @@ namespace SongManager
                 {
                     cboTone.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                cboTone.DataSource = cboTone.Items;
+                cboTone.DataSource = new ArrayList(cboTone.Items);
 
                 // 图片类型
                 // Picture Type
@@ -254,7 +256,7 @@ namespace SongManager
                 {
                     cboPictureType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                cboPictureType.DataSource = cboPictureType.Items;
+                cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
 
                 // 舞曲类型
                 // Dance Type
@@ -279,7 +281,7 @@ namespace SongManager
                 {
                     cboDanceType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                cboDanceType.DataSource = cboDanceType.Items;
+                cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
 
                 // 片头画面
                 // Movie Type
@@ -304,7 +306,7 @@ namespace SongManager
                 {
                     cboMovieType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                cboMovieType.DataSource = cboMovieType.Items;
+                cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
 
                 // ［预留字段］
                 // Category
@@ -329,7 +331,7 @@ namespace SongManager
                 {
                     cboCategory.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                cboCategory.DataSource = cboCategory.Items;
+                cboCategory.DataSource = new ArrayList(cboCategory.Items);
             }
         }
 
@@ -380,7 +382,7 @@ namespace SongManager
                 {
                     cboSongType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboSongType.DataSource = cboSongType.Items;
+                cboSongType.DataSource = new ArrayList(cboSongType.Items);
 
                 // 语种
                 // Language
@@ -405,7 +407,7 @@ namespace SongManager
                 {
                     cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboLanguage.DataSource = cboLanguage.Items;
+                cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
                 // 音调
                 // Tone
@@ -430,7 +432,7 @@ namespace SongManager
                 {
                     cboTone.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboTone.DataSource = cboTone.Items;
+                cboTone.DataSource = new ArrayList(cboTone.Items);
 
                 // 图片类型
                 // Picture Type
@@ -455,7 +457,7 @@ namespace SongManager
                 {
                     cboPictureType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboPictureType.DataSource = cboPictureType.Items;
+                cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
 
                 // 舞曲类型
                 // Dance Type
@@ -480,7 +482,7 @@ namespace SongManager
                 {
                     cboDanceType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboDanceType.DataSource = cboDanceType.Items;
+                cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
 
                 // 片头画面
                 // Movie Type
@@ -505,7 +507,7 @@ namespace SongManager
                 {
                     cboMovieType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboMovieType.DataSource = cboMovieType.Items;
+                cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
 
                 // ［预留字段］
                 // Category
@@ -530,7 +532,7 @@ namespace SongManager
                 {
                     cboCategory.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboCategory.DataSource = cboCategory.Items;
+                cboCategory.DataSource = new ArrayList(cboCategory.Items);
             }
         }
 

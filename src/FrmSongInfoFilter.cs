@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Data.OleDb;
 using System.Text;
@@ -118,9 +119,10 @@ namespace SongManager
                     // loaders.
                     cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                // The combo is rebound to its own Items so that DisplayMember "Text" and
+                // The combo is rebound to a copy of its Items (Mono empties a combo bound to its
+                // own Items) so that DisplayMember "Text" and
                 // ValueMember "Value" from the designer take effect on the ComboBoxItem entries.
-                cboLanguage.DataSource = cboLanguage.Items;
+                cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
                 sqlString = "SELECT * FROM tTone;";
                 dataTable = new DataTable();
@@ -143,7 +145,7 @@ namespace SongManager
                     {
                         cboTone.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                     }
-                    cboTone.DataSource = cboTone.Items;
+                    cboTone.DataSource = new ArrayList(cboTone.Items);
 
                     sqlString = "SELECT * FROM tPictureType;";
                     dataTable = new DataTable();
@@ -166,7 +168,7 @@ namespace SongManager
                         {
                             cboPictureType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                         }
-                        cboPictureType.DataSource = cboPictureType.Items;
+                        cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
 
                         sqlString = "SELECT * FROM tDanceType;";
                         dataTable = new DataTable();
@@ -189,7 +191,7 @@ namespace SongManager
                             {
                                 cboDanceType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                             }
-                            cboDanceType.DataSource = cboDanceType.Items;
+                            cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
 
                             sqlString = "SELECT * FROM tMovieType;";
                             dataTable = new DataTable();
@@ -212,7 +214,7 @@ namespace SongManager
                                 {
                                     cboMovieType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                                 }
-                                cboMovieType.DataSource = cboMovieType.Items;
+                                cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
 
                                 sqlString = "SELECT * FROM tCategory;";
                                 dataTable = new DataTable();
@@ -235,7 +237,7 @@ namespace SongManager
                                     {
                                         cboCategory.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                                     }
-                                    cboCategory.DataSource = cboCategory.Items;
+                                    cboCategory.DataSource = new ArrayList(cboCategory.Items);
                                 }
                             }
                         }
@@ -287,7 +289,7 @@ namespace SongManager
                 {
                     cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                 }
-                cboLanguage.DataSource = cboLanguage.Items;
+                cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
                 sqlString = "SELECT * FROM tTone;";
                 dataTable = new DataTable();
@@ -310,7 +312,7 @@ namespace SongManager
                     {
                         cboTone.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                     }
-                    cboTone.DataSource = cboTone.Items;
+                    cboTone.DataSource = new ArrayList(cboTone.Items);
 
                     sqlString = "SELECT * FROM tPictureType;";
                     dataTable = new DataTable();
@@ -333,7 +335,7 @@ namespace SongManager
                         {
                             cboPictureType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                         }
-                        cboPictureType.DataSource = cboPictureType.Items;
+                        cboPictureType.DataSource = new ArrayList(cboPictureType.Items);
 
                         sqlString = "SELECT * FROM tDanceType;";
                         dataTable = new DataTable();
@@ -356,7 +358,7 @@ namespace SongManager
                             {
                                 cboDanceType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                             }
-                            cboDanceType.DataSource = cboDanceType.Items;
+                            cboDanceType.DataSource = new ArrayList(cboDanceType.Items);
 
                             sqlString = "SELECT * FROM tMovieType;";
                             dataTable = new DataTable();
@@ -379,7 +381,7 @@ namespace SongManager
                                 {
                                     cboMovieType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                                 }
-                                cboMovieType.DataSource = cboMovieType.Items;
+                                cboMovieType.DataSource = new ArrayList(cboMovieType.Items);
 
                                 sqlString = "SELECT * FROM tCategory;";
                                 dataTable = new DataTable();
@@ -402,7 +404,7 @@ namespace SongManager
                                     {
                                         cboCategory.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fNameEN"].ToString()));
                                     }
-                                    cboCategory.DataSource = cboCategory.Items;
+                                    cboCategory.DataSource = new ArrayList(cboCategory.Items);
                                 }
                             }
                         }
