@@ -224,11 +224,10 @@ namespace SongManager
 				{
 					cboSongType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
 				}
-				// Binding the combo to a copy of its Items (Mono empties a combo bound to its own
-				// Items) makes the designer's ValueMember "Value" and
+				// Binding the combo to a copy of its Items makes the designer's ValueMember "Value" and
 				// DisplayMember "Text" take effect. Without a data source, SelectedValue returns
 				// null, so both the save code and the edit constructor's SelectedValue lookups
-				// rely on this binding.
+				// rely on this binding. Mono empties a combo bound to its own Items, hence the copy.
 				cboSongType.DataSource = new ArrayList(cboSongType.Items);
 
 

@@ -176,9 +176,9 @@ namespace SongManager
                 {
                     cboSongType.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                // Binding the box to a copy of its Items (Mono empties a combo bound to its own
-                // Items) makes the designer's DisplayMember "Text" and
+                // Binding the box to a copy of its Items makes the designer's DisplayMember "Text" and
                 // ValueMember "Value" take effect, so SelectedValue returns the fValue string.
+                // Mono empties a combo bound to its own Items, hence the copy.
                 cboSongType.DataSource = new ArrayList(cboSongType.Items);
 
                 // 语种

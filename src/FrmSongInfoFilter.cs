@@ -119,9 +119,9 @@ namespace SongManager
                     // loaders.
                     cboLanguage.Items.Add(new ComboBoxItem(row["fValue"].ToString(), row["fName"].ToString()));
                 }
-                // The combo is rebound to a copy of its Items (Mono empties a combo bound to its
-                // own Items) so that DisplayMember "Text" and
+                // The combo is rebound to a copy of its Items so that DisplayMember "Text" and
                 // ValueMember "Value" from the designer take effect on the ComboBoxItem entries.
+                // Mono empties a combo bound to its own Items, hence the copy.
                 cboLanguage.DataSource = new ArrayList(cboLanguage.Items);
 
                 sqlString = "SELECT * FROM tTone;";

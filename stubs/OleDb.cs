@@ -69,7 +69,7 @@ namespace System.Data.OleDb
 		}
 	}
 
-	public class OleDbCommand : IDisposable
+	public class OleDbCommand
 	{
 		public OleDbCommand(string commandText, OleDbConnection connection)
 		{
@@ -120,8 +120,6 @@ namespace System.Data.OleDb
 				throw new OleDbException(ex.Message, ex);
 			}
 		}
-
-		public void Dispose() { }
 	}
 
 	public class OleDbDataAdapter : IDisposable
