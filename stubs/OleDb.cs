@@ -77,48 +77,38 @@ namespace System.Data.OleDb
 			Connection = connection;
 		}
 
-		public string CommandText { get; set; }
-		public OleDbConnection Connection { get; set; }
+		public string CommandText { get; }
+		public OleDbConnection Connection { get; }
 		public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
 
-		internal SqliteCommand CreateSqliteCommand()
+		/// <summary>Runs the work on an SQLite command with the '?' values bound in order; SQL errors become OleDbException.</summary>
+		internal T Run<T>(Func<SqliteCommand, T> work)
 		{
-			SqliteCommand command = new SqliteCommand(CommandText, Connection.Connection);
-			foreach (object value in Parameters.Values)
+			try
 			{
-				command.Parameters.Add(new SqliteParameter { Value = value });
+				using (SqliteCommand command = new SqliteCommand(CommandText, Connection.Connection))
+				{
+					foreach (object value in Parameters.Values)
+					{
+						command.Parameters.Add(new SqliteParameter { Value = value });
+					}
+					return work(command);
+				}
 			}
-			return command;
+			catch (SqliteException ex)
+			{
+				throw new OleDbException(ex.Message, ex);
+			}
 		}
 
 		public int ExecuteNonQuery()
 		{
-			try
-			{
-				using (SqliteCommand command = CreateSqliteCommand())
-				{
-					return command.ExecuteNonQuery();
-				}
-			}
-			catch (SqliteException ex)
-			{
-				throw new OleDbException(ex.Message, ex);
-			}
+			return Run(command => command.ExecuteNonQuery());
 		}
 
 		public object ExecuteScalar()
 		{
-			try
-			{
-				using (SqliteCommand command = CreateSqliteCommand())
-				{
-					return command.ExecuteScalar();
-				}
-			}
-			catch (SqliteException ex)
-			{
-				throw new OleDbException(ex.Message, ex);
-			}
+			return Run(command => command.ExecuteScalar());
 		}
 	}
 
@@ -133,18 +123,13 @@ namespace System.Data.OleDb
 
 		public int Fill(DataTable dataTable)
 		{
-			try
+			return SelectCommand.Run(command =>
 			{
-				using (SqliteCommand command = SelectCommand.CreateSqliteCommand())
 				using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
 				{
 					return adapter.Fill(dataTable);
 				}
-			}
-			catch (SqliteException ex)
-			{
-				throw new OleDbException(ex.Message, ex);
-			}
+			});
 		}
 
 		public void Dispose() { }
