@@ -166,6 +166,17 @@ namespace SongManager
 			{
 				InitControlValueEN();
 			}
+
+			// A loader that stopped at a failure leaves the lists after it empty. Each of them still
+			// gets the empty "no value" entry, so the constructors' index 0 always exists.
+			foreach (ComboBox cbo in new ComboBox[] { cboSongType, cboLanguage, cboTone, cboPictureType, cboCategory, cboDanceType, cboMovieType })
+			{
+				if (cbo.Items.Count == 0)
+				{
+					cbo.Items.Add(new ComboBoxItem(string.Empty, Properties.Resources.Nothing));
+					cbo.DataSource = new ArrayList(cbo.Items);
+				}
+			}
 		}
 
 		private void InitControlValueCN()
@@ -192,7 +203,7 @@ namespace SongManager
 				}
 
 				// If any query fails, the method returns early, and this list and every list after
-				// it stay unfilled.
+				// it get only the "no value" entry that InitControlValue adds.
 				sql = "SELECT * FROM tSongType;";
 				dt = new DataTable();
 				using (OleDbDataAdapter da = new OleDbDataAdapter(sql, conn))
@@ -795,6 +806,9 @@ namespace SongManager
 					// afterwards. This stops the static event from keeping this form referenced
 					// and updating a closed dialog.
 					Commons.FileCopying += Commons_FileCopying;
+					// The copy pumps messages (Commons_FileCopying), so the form takes no input until
+					// it ends: a click or key then cannot save the song twice or close the dialog.
+					Enabled = false;
 
 					if (Commons.InsertSong(mInsertSongItem))
 					{
@@ -804,6 +818,7 @@ namespace SongManager
 					}
 
 					Commons.FileCopying -= Commons_FileCopying;
+					Enabled = true;
 				}
 				else
 				{
@@ -952,7 +967,7 @@ namespace SongManager
 			// Progress must lie within the bar's Minimum..Maximum, or the Value setter throws.
 			pbrFileCopy.Value = (int)e.Progress;
 			// InsertSong runs synchronously on the UI thread, so messages are pumped here to let
-			// the bar repaint during the copy.
+			// the bar repaint during the copy. Save disables the form meanwhile.
 			Application.DoEvents();
 		}
 		#endregion

@@ -125,6 +125,17 @@ namespace SongManager
             {
                 this.InitControlValueEN();
             }
+
+            // A loader that stopped at a failure leaves the lists after it empty. Each of them
+            // still gets the empty "Nothing" entry, so the fallback to index 0 always finds it.
+            foreach (ComboBox cbo in new ComboBox[] { cboSongType, cboLanguage, cboTone, cboPictureType, cboCategory, cboDanceType, cboMovieType })
+            {
+                if (cbo.Items.Count == 0)
+                {
+                    cbo.Items.Add(new ComboBoxItem(string.Empty, SongManager.Properties.Resources.Nothing));
+                    cbo.DataSource = new ArrayList(cbo.Items);
+                }
+            }
         }
         /// <summary>
         /// 为当前窗体中的窗体控件组初始化内容
@@ -132,7 +143,7 @@ namespace SongManager
         private void InitControlValueCN()
         {
             // The seven lists below are filled in a fixed order. Any failure returns at once, so
-            // the lists after the failing one stay empty.
+            // the lists after the failing one get only the entry that InitControlValue adds.
             string SCmd;
             DataTable SCmdResult;
             using (OleDbConnection SCon = new OleDbConnection(Commons.ConnectString))
@@ -140,7 +151,7 @@ namespace SongManager
                 try
                 {
                     // Any exception while opening is caught, not only OleDbException. A warning is
-                    // shown and every list is left empty.
+                    // shown and every list gets only the entry that InitControlValue adds.
                     SCon.Open();
                 }
                 catch
@@ -349,7 +360,7 @@ namespace SongManager
                 try
                 {
                     // Any exception while opening is caught. A warning is shown and every list
-                    // stays empty.
+                    // gets only the entry that InitControlValue adds.
                     SCon.Open();
                 }
                 catch

@@ -61,6 +61,17 @@ namespace SongManager
                 InitControlValueCN();
             else
                 InitControlValueEN();
+
+            // A loader that stopped at a failure leaves the lists after it empty. Each of them still
+            // gets the blank "Nothing" entry, so the constructor's index 0 always exists.
+            foreach (ComboBox cbo in new ComboBox[] { cboLanguage, cboTone, cboPictureType, cboCategory, cboDanceType, cboMovieType })
+            {
+                if (cbo.Items.Count == 0)
+                {
+                    cbo.Items.Add(new ComboBoxItem(string.Empty, Properties.Resources.Nothing));
+                    cbo.DataSource = new ArrayList(cbo.Items);
+                }
+            }
         }
 
         /// <summary>
@@ -77,7 +88,7 @@ namespace SongManager
                 try
                 {
                     // Any failure to open the connection ends loading with a warning. Combos not
-                    // yet filled then keep whatever the designer gave them.
+                    // yet filled then get only the blank entry that InitControlValue adds.
                     connection.Open();
                 }
                 catch

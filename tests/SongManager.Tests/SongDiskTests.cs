@@ -20,7 +20,15 @@ namespace SongManager.Tests
 			SetText(form, "txtSongName", "Moon River");
 			SetText(form, "txtSingerName", "Andy");
 
-			Click(form, "btnSave");
+			// Save clicked again while the copy pumps messages starts no second insert.
+			Timer again = new Timer { Interval = 1 };
+			again.Tick += delegate { again.Dispose(); Click(form, "btnSave"); };
+			again.Start();
+			using (MessageBoxes boxes = new MessageBoxes())
+			{
+				Click(form, "btnSave");
+				Assert.Empty(boxes.Texts);
+			}
 
 			Assert.Equal(DialogResult.OK, form.DialogResult);
 			Assert.Equal(100, Get<ProgressBar>(form, "pbrFileCopy").Value);
@@ -177,20 +185,25 @@ namespace SongManager.Tests
 		}
 
 		[Fact]
-		public void AMissingTableOrDatabaseIsReportedAndLeavesTheListsEmpty()
+		public void AMissingTableOrDatabaseIsReportedAndTheDialogsStillOpen()
 		{
+			AddSongRow("0000001", "Moon", "Andy");
+			DataGridView grid = Get<DataGridView>(Open(new FrmMain()), "dgvSongInfo");
 			using (MessageBoxes boxes = new MessageBoxes())
 			{
 				Sql("DROP TABLE tTone;");
-				FrmEditSongInfo form = Open(new FrmEditSongInfo(null));
-				Assert.Equal(5, Get<ComboBox>(form, "cboLanguage").Items.Count);
-				Assert.Empty(Get<ComboBox>(form, "cboTone").Items);
+				FrmEditSongInfo form = Open(new FrmEditSongInfo(grid.Rows[0]));
+				Assert.Equal("1", Get<ComboBox>(form, "cboLanguage").SelectedValue);
+				// The failed list and those after it hold only the empty entry, and it is chosen.
+				ComboBox tone = Get<ComboBox>(form, "cboTone");
+				Assert.Equal("", tone.Items.Cast<ComboBoxItem>().Single().Value);
+				Assert.Equal("", tone.SelectedValue);
 
 				File.Delete(Database);
-				form = Open(new FrmEditSongInfo(null));
-				Assert.Empty(Get<ComboBox>(form, "cboSongType").Items);
+				Assert.Equal(0, Get<ComboBox>(Open(new FrmAddSong()), "cboSongType").SelectedIndex);
+				Assert.Equal(0, Get<ComboBox>(Open(new FrmSongInfoFilter()), "cboLanguage").SelectedIndex);
 
-				Assert.Equal(new[] { Resource("GetToneError"), Resource("OpenManagerMdbError") }, boxes.Texts);
+				Assert.Equal(new[] { Resource("GetToneError"), Resource("OpenManagerMdbError"), Resource("OpenManagerMdbError") }, boxes.Texts);
 			}
 		}
 	}
