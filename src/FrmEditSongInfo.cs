@@ -616,11 +616,11 @@ namespace SongManager
         private void txtSongName_TextChanged(object sender, EventArgs e)
         {
             // 获取歌名长度
-            string temp = txtSongName.Text.Replace(" ", "");
+            string songName = txtSongName.Text.Replace(" ", "");
             // Spaces are removed before counting, and the result is capped at 9. For example, "Let
             // It Be" gives "LetItBe", which is 7 characters and stored as "7". "Hello World Song"
             // gives 14 characters and is stored as "9". The value is written as text.
-            txtSongNameLen.Text = temp.Length < 9 ? temp.Length.ToString() : "9";
+            txtSongNameLen.Text = songName.Length < 9 ? songName.Length.ToString() : "9";
             // 获取歌名读音
             txtSongLetter.Text = Commons.GetStringPinYin(txtSongName.Text.Trim());
         }

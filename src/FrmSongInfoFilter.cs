@@ -430,11 +430,11 @@ namespace SongManager
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            StringBuilder whereStringBuiler = new StringBuilder();
-            StringBuilder filterConditionBuiler = new StringBuilder();
+            StringBuilder whereStringBuilder = new StringBuilder();
+            StringBuilder filterConditionBuilder = new StringBuilder();
             StringBuilder countBuilder = new StringBuilder();
 
-            whereStringBuiler.Append("SELECT fSongNumber, fSongName, fSongLetter, fSinger, fSingerLetter, fLanguage, fMovieType, fSongType, fSongNameLen, fTone, fDanceType, fCategory, fMp3Background, fMaxVolume, fUserValue, fLyricExists, fPictureType, fReserve1, fReserve2 FROM tSongInfo WHERE ");
+            whereStringBuilder.Append("SELECT fSongNumber, fSongName, fSongLetter, fSinger, fSingerLetter, fLanguage, fMovieType, fSongType, fSongNameLen, fTone, fDanceType, fCategory, fMp3Background, fMaxVolume, fUserValue, fLyricExists, fPictureType, fReserve1, fReserve2 FROM tSongInfo WHERE ");
             // mIsShowAll does two jobs here. While it is still true, no clause has been written
             // yet, so the next clause starts without "AND". Once any filter is added it becomes
             // false. If it is still true at the end, the query only reads "... WHERE " and is
@@ -448,24 +448,24 @@ namespace SongManager
                 // not found, so "<>0" means "contains". For example, "love" matches a title
                 // "Endless LOVE".
                 if (mIsShowAll)
-                    whereStringBuiler.Append("InStr(1,LCase(fSongName),LCase(?),0)<>0 ");
+                    whereStringBuilder.Append("InStr(1,LCase(fSongName),LCase(?),0)<>0 ");
                 else
-                    whereStringBuiler.Append("AND InStr(1,LCase(fSongName),LCase(?),0)<>0 ");
+                    whereStringBuilder.Append("AND InStr(1,LCase(fSongName),LCase(?),0)<>0 ");
                 // Each filter value goes on its own line, in the same order as the "?"
                 // placeholders. OleDb binds parameters by position, not by name. Adding or
                 // reordering a clause without matching its line here would shift every later value
                 // onto the wrong column.
-                filterConditionBuiler.AppendLine(txtSongName.Text.Trim());
+                filterConditionBuilder.AppendLine(txtSongName.Text.Trim());
                 mIsShowAll = false;
             }
 
             if (txtSingerName.Text.Trim().Length > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("InStr(1,LCase(fSinger),LCase(?),0)<>0 ");
+                    whereStringBuilder.Append("InStr(1,LCase(fSinger),LCase(?),0)<>0 ");
                 else
-                    whereStringBuiler.Append("AND InStr(1,LCase(fSinger),LCase(?),0)<>0 ");
-                filterConditionBuiler.AppendLine(txtSingerName.Text.Trim());
+                    whereStringBuilder.Append("AND InStr(1,LCase(fSinger),LCase(?),0)<>0 ");
+                filterConditionBuilder.AppendLine(txtSingerName.Text.Trim());
                 mIsShowAll = false;
             }
 
@@ -489,10 +489,10 @@ namespace SongManager
                 }
 
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fSongNameLen = ? ");
+                    whereStringBuilder.Append("fSongNameLen = ? ");
                 else
-                    whereStringBuiler.Append("AND fSongNameLen = ? ");
-                filterConditionBuiler.AppendLine(songNameLen.ToString());
+                    whereStringBuilder.Append("AND fSongNameLen = ? ");
+                filterConditionBuilder.AppendLine(songNameLen.ToString());
                 mIsShowAll = false;
             }
 
@@ -502,60 +502,60 @@ namespace SongManager
             if (cboLanguage.SelectedIndex > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fLanguage = ? ");
+                    whereStringBuilder.Append("fLanguage = ? ");
                 else
-                    whereStringBuiler.Append("AND fLanguage = ? ");
-                filterConditionBuiler.AppendLine(cboLanguage.SelectedValue.ToString());
+                    whereStringBuilder.Append("AND fLanguage = ? ");
+                filterConditionBuilder.AppendLine(cboLanguage.SelectedValue.ToString());
                 mIsShowAll = false;
             }
 
             if (cboTone.SelectedIndex > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fTone = ? ");
+                    whereStringBuilder.Append("fTone = ? ");
                 else
-                    whereStringBuiler.Append("AND fTone = ? ");
-                filterConditionBuiler.AppendLine(cboTone.SelectedValue.ToString());
+                    whereStringBuilder.Append("AND fTone = ? ");
+                filterConditionBuilder.AppendLine(cboTone.SelectedValue.ToString());
                 mIsShowAll = false;
             }
 
             if (cboPictureType.SelectedIndex > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fPictureType = ? ");
+                    whereStringBuilder.Append("fPictureType = ? ");
                 else
-                    whereStringBuiler.Append("AND fPictureType = ? ");
-                filterConditionBuiler.AppendLine(cboPictureType.SelectedValue.ToString());
+                    whereStringBuilder.Append("AND fPictureType = ? ");
+                filterConditionBuilder.AppendLine(cboPictureType.SelectedValue.ToString());
                 mIsShowAll = false;
             }
 
             if (cboCategory.SelectedIndex > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fCategory = ? ");
+                    whereStringBuilder.Append("fCategory = ? ");
                 else
-                    whereStringBuiler.Append("AND fCategory = ? ");
-                filterConditionBuiler.AppendLine(cboCategory.SelectedValue.ToString());
+                    whereStringBuilder.Append("AND fCategory = ? ");
+                filterConditionBuilder.AppendLine(cboCategory.SelectedValue.ToString());
                 mIsShowAll = false;
             }
 
             if (cboDanceType.SelectedIndex > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fDanceType = ? ");
+                    whereStringBuilder.Append("fDanceType = ? ");
                 else
-                    whereStringBuiler.Append("AND fDanceType = ? ");
-                filterConditionBuiler.AppendLine(cboDanceType.SelectedValue.ToString());
+                    whereStringBuilder.Append("AND fDanceType = ? ");
+                filterConditionBuilder.AppendLine(cboDanceType.SelectedValue.ToString());
                 mIsShowAll = false;
             }
 
             if (cboMovieType.SelectedIndex > 0)
             {
                 if (mIsShowAll)
-                    whereStringBuiler.Append("fMovieType = ? ");
+                    whereStringBuilder.Append("fMovieType = ? ");
                 else
-                    whereStringBuiler.Append("AND fMovieType = ? ");
-                filterConditionBuiler.AppendLine(cboMovieType.SelectedValue.ToString());
+                    whereStringBuilder.Append("AND fMovieType = ? ");
+                filterConditionBuilder.AppendLine(cboMovieType.SelectedValue.ToString());
                 mIsShowAll = false;
             }
 
@@ -638,9 +638,9 @@ namespace SongManager
             {
                 // The statement is terminated with ';' only when at least one clause was written.
                 // An empty WHERE never reaches the caller.
-                whereStringBuiler.Append(';');
-                mFilterSqlString = whereStringBuiler.ToString();
-                mFilterCondition = filterConditionBuiler.ToString();
+                whereStringBuilder.Append(';');
+                mFilterSqlString = whereStringBuilder.ToString();
+                mFilterCondition = filterConditionBuilder.ToString();
             }
             else
             {

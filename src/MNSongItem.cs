@@ -40,7 +40,7 @@ namespace SongManager
 		private string mDanceType;
 		// 歌曲分类信息
 		private string mCategory;
-		// Mp3中of音量
+		// Mp3中的音量
 		private string mMp3Background;
 		// 歌曲最大音量
 		private string mMaxVolume;
@@ -170,7 +170,7 @@ namespace SongManager
 		}
 
 		/// <summary>
-		/// Mp3中of音量
+		/// Mp3中的音量
 		/// </summary>
 		public string Mp3Background
 		{
@@ -259,10 +259,10 @@ namespace SongManager
 			{
 				// The file is read as UTF-16 (Encoding.Unicode). A file saved in another encoding
 				// will split wrongly and its lines will be skipped as malformed.
-				string[] SongBookLines = File.ReadAllLines(filePath,Encoding.Unicode);
+				string[] songBookLines = File.ReadAllLines(filePath,Encoding.Unicode);
 
 				MNSongItem mnSongItem;
-				foreach (string songLine in SongBookLines)
+				foreach (string songLine in songBookLines)
 				{
 					// Malformed or short lines come back as null and are skipped silently, so a
 					// damaged index yields a shorter list rather than an error.
@@ -328,7 +328,7 @@ namespace SongManager
 		/// <param name="tone">初始音调</param>
 		/// <param name="danceType">舞蹈类型</param>
 		/// <param name="category">分类信息</param>
-		/// <param name="mp3Background">Mp3中of音量</param>
+		/// <param name="mp3Background">Mp3中的音量</param>
 		/// <param name="maxVolume">最大音量</param>
 		/// <param name="userValue">用户自定义</param>
 		/// <param name="lyricExists">是否带词</param>
